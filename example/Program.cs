@@ -1,5 +1,6 @@
 // Example.exe [text] [image.png]: shows a Code 128 barcode of the text on a form, saves it as a PNG
-// when a path is given, and prints its width in modules and in millimetres.
+// when a path is given, prints its width in modules and in millimetres, and prints the control's
+// events as they come.
 using System;
 using System.Windows.Forms;
 using AxTBARCODE5Lib;
@@ -14,6 +15,10 @@ static class Program
         var form = new Form { Text = "Barcode", Width = 420, Height = 200 };
         var barcode = new AxTBarCode5 { Dock = DockStyle.Fill };
         form.Controls.Add(barcode);
+        barcode.ClickEvent += (sender, e) => Console.WriteLine("ClickEvent");
+        barcode.DblClick += (sender, e) => Console.WriteLine("DblClick");
+        barcode.MouseDownEvent += (sender, e) => Console.WriteLine($"MouseDownEvent button {e.nButton} shift {e.nShift} at {e.x},{e.y}");
+        barcode.BeforeDraw += (sender, e) => Console.WriteLine("BeforeDraw");
         form.Shown += (sender, e) =>
         {
             barcode.BarCode = tag_BarCType.eBC_Code128;
