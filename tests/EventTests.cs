@@ -54,6 +54,7 @@ public class EventTests
             int clicks = 0, controlClicks = 0;
             _ITBarCodeEvents_ClickEventHandler handler = () => clicks++;
             component.Click += handler;
+            component.DblClick -= null;
             host.Control.ClickEvent += (s, e) => controlClicks++;
             Raise(component, "OnClick", EventArgs.Empty);
             component.Click -= handler;

@@ -39,7 +39,7 @@ namespace TBARCODE5Lib
         {
             lock (this.m_aEventSinkHelpers)
             {
-                _ITBarCodeEvents_SinkHelper sink = this.m_aEventSinkHelpers.Find(s => object.Equals(getDelegate(s), handler));
+                _ITBarCodeEvents_SinkHelper sink = this.m_aEventSinkHelpers.Find(s => handler != null && handler.Equals(getDelegate(s)));
                 if (sink != null)
                 {
                     this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
