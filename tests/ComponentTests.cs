@@ -119,6 +119,9 @@ public class ComponentTests
             Assert.Equal(control.CountModules * 5, pixels);
             Assert.Equal(150, control.get_BCHeightHdc(0, 400, 150, tag_MUnit.eMUPixel));
             Assert.Equal(98, control.get_QualityHdc(0, 400, 150));
+            control.Orientation = tag_Degree.deg90;
+            Assert.Equal(100 * 79 / 150, control.get_QualityHdc(0, 400, 150));
+            control.Orientation = tag_Degree.deg0;
             Assert.Equal(pixels, control.get_BCWidthAct(tag_MUnit.eMUPixel));
             using (Graphics g = control.CreateGraphics())
             {
