@@ -1,13 +1,13 @@
 namespace TBARCODE5Lib
 {
     /// <summary>
-    /// ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated and callers
+    /// ClassInterfaceType.None means that no class interface is generated and callers
     /// reach the control only through the interfaces listed here; members must keep matching those
     /// interfaces.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterface((System.Int16) 0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof (_ITBarCodeEvents))]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16) 2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("10ED9AE3-DA1A-461C-826A-CD9C850C58E2")]
     [System.Runtime.InteropServices.ComImport]
     public class TBarCode5Class : _ITBarCode, TBarCode5, _ITBarCodeEvents_Event
@@ -17,7 +17,7 @@ namespace TBARCODE5Lib
         /// to the control rather than assigned by reference.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-512)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16) 12)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual void let_Font([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] stdole.IFontDisp ppFont);
@@ -100,24 +100,24 @@ namespace TBARCODE5Lib
         extern public virtual object ConvertToStreamEx([System.Runtime.InteropServices.In] int hDC, [System.Runtime.InteropServices.In] TBARCODE5Lib.tag_ImageType eImageType, [System.Runtime.InteropServices.In] int nQuality, [System.Runtime.InteropServices.In] int nXSize, [System.Runtime.InteropServices.In] int nYSize, [System.Runtime.InteropServices.In] int nXRes, [System.Runtime.InteropServices.In] int nYRes);
 
         [System.Runtime.InteropServices.DispId(41)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16) 12)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual double get_BCWidthAct([System.Runtime.InteropServices.In] TBARCODE5Lib.tag_MUnit eUnit);
 
         /// <summary>
-        /// The get_ name, SpecialName and TypeLibFunc 12 mark this as a hidden accessor of a
+        /// The get_ name, SpecialName and TypeLibFunc flags mark this as a hidden accessor of a
         /// parameterised property, so C# callers must call the method directly; the value comes
         /// back in the unit given.
         /// </summary>
         [System.Runtime.InteropServices.DispId(42)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16) 12)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual double get_BCHeightAct([System.Runtime.InteropServices.In] TBARCODE5Lib.tag_MUnit eUnit);
 
         [System.Runtime.InteropServices.DispId(43)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16) 12)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual double get_ModWidthAct([System.Runtime.InteropServices.In] TBARCODE5Lib.tag_MUnit eUnit);
@@ -127,19 +127,19 @@ namespace TBARCODE5Lib
         /// unit, so the same barcode can give different values on different devices.
         /// </summary>
         [System.Runtime.InteropServices.DispId(44)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16) 12)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual double get_BCWidthHdc([System.Runtime.InteropServices.In] int hDC, [System.Runtime.InteropServices.In] int nWidth, [System.Runtime.InteropServices.In] int nHeight, [System.Runtime.InteropServices.In] TBARCODE5Lib.tag_MUnit eUnit);
 
         [System.Runtime.InteropServices.DispId(45)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16) 12)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual double get_BCHeightHdc([System.Runtime.InteropServices.In] int hDC, [System.Runtime.InteropServices.In] int nWidth, [System.Runtime.InteropServices.In] int nHeight, [System.Runtime.InteropServices.In] TBARCODE5Lib.tag_MUnit eUnit);
 
         [System.Runtime.InteropServices.DispId(46)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16) 12)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual double get_ModWidthHdc([System.Runtime.InteropServices.In] int hDC, [System.Runtime.InteropServices.In] int nWidth, [System.Runtime.InteropServices.In] int nHeight, [System.Runtime.InteropServices.In] TBARCODE5Lib.tag_MUnit eUnit);
@@ -149,7 +149,7 @@ namespace TBARCODE5Lib
         /// comes back.
         /// </summary>
         [System.Runtime.InteropServices.DispId(106)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16) 12)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual short get_QR_StructAppParity([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string sText);
@@ -158,7 +158,7 @@ namespace TBARCODE5Lib
         /// Unlike the other Hdc readings, this returns an int and takes no unit.
         /// </summary>
         [System.Runtime.InteropServices.DispId(121)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16) 12)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual int get_QualityHdc([System.Runtime.InteropServices.In] int hDC, [System.Runtime.InteropServices.In] int nWidth, [System.Runtime.InteropServices.In] int nHeight);

@@ -4,7 +4,7 @@ namespace TBARCODE5Lib
     /// The control's event source calls this sink, which passes each event on to whatever .NET
     /// delegate is stored for it.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterface((System.Runtime.InteropServices.ClassInterfaceType) 0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     internal sealed class _ITBarCodeEvents_SinkHelper : _ITBarCodeEvents
     {
         public _ITBarCodeEvents_BeforeDrawEventHandler m_BeforeDrawDelegate;
