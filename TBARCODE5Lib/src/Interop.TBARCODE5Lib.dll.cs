@@ -59,14 +59,14 @@ namespace TBARCODE5Lib
         [DispId(50)]
         [return: MarshalAs(UnmanagedType.Struct)]
         new object ConvertToStreamEx([In] int hDC, [In] tag_ImageType eImageType, [In] int nQuality, [In] int nXSize, [In] int nYSize, [In] int nXRes, [In] int nYRes);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
-        [DispId(41)]
-        new double get_BCWidthAct([In] tag_MUnit eUnit);
         /// <summary>
         /// The measurement getters return double in the unit chosen by eUnit. Passing a different
         /// tag_MUnit value changes the scale of the result, not just its label.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
+        [DispId(41)]
+        new double get_BCWidthAct([In] tag_MUnit eUnit);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
         [DispId(42)]
@@ -933,10 +933,6 @@ namespace TBARCODE5Lib
         [System.Runtime.InteropServices.TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
         [DispId(41)]
         double get_BCWidthAct([In] tag_MUnit eUnit);
-        /// <summary>
-        /// In this enum list the QR, Data Matrix and CBF option enums give 0 as "Default". The one
-        /// exception is tagE_QRMask, where -1 is the default and 0 is a real mask.
-        /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
         [DispId(42)]
@@ -959,6 +955,10 @@ namespace TBARCODE5Lib
         double get_ModWidthHdc([In] int hDC, [In] int nWidth, [In] int nHeight, [In] tag_MUnit eUnit);
     }
 
+    /// <summary>
+    /// In this enum list the QR, Data Matrix and CBF option enums give 0 as "Default". The one
+    /// exception is tagE_QRMask, where -1 is the default and 0 is a real mask.
+    /// </summary>
     public enum tagE_CBFFormat
     {
         eCBFPr_Default = 0,

@@ -99,17 +99,17 @@ namespace TBARCODE5Lib
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         extern public virtual object ConvertToStreamEx([System.Runtime.InteropServices.In] int hDC, [System.Runtime.InteropServices.In] TBARCODE5Lib.tag_ImageType eImageType, [System.Runtime.InteropServices.In] int nQuality, [System.Runtime.InteropServices.In] int nXSize, [System.Runtime.InteropServices.In] int nYSize, [System.Runtime.InteropServices.In] int nXRes, [System.Runtime.InteropServices.In] int nYRes);
 
+        /// <summary>
+        /// The get_ name, SpecialName and TypeLibFunc flags mark this as a hidden accessor of a
+        /// parameterised property, so C# callers must call the method directly; the value comes
+        /// back in the unit given.
+        /// </summary>
         [System.Runtime.InteropServices.DispId(41)]
         [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual double get_BCWidthAct([System.Runtime.InteropServices.In] TBARCODE5Lib.tag_MUnit eUnit);
 
-        /// <summary>
-        /// The get_ name, SpecialName and TypeLibFunc flags mark this as a hidden accessor of a
-        /// parameterised property, so C# callers must call the method directly; the value comes
-        /// back in the unit given.
-        /// </summary>
         [System.Runtime.InteropServices.DispId(42)]
         [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FRequestEdit)]
         [System.Runtime.CompilerServices.SpecialName]
