@@ -123,7 +123,7 @@ namespace AxTBARCODE5Lib
 			}
 		}
 
-		[BrowsableAttribute(true)]
+		[Browsable(true)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		[Bindable(true)]
 		[DispId(-512)]
@@ -147,7 +147,7 @@ namespace AxTBARCODE5Lib
 				{
 					// The component expects an stdole.IFontDisp, so the managed Font is converted
 					// to an OLE font object before being handed over.
-					ocx.Font = (stdole.IFontDisp)AxHost.GetIFontFromFont((Font)value);
+					ocx.Font = (stdole.IFontDisp)AxHost.GetIFontFromFont(value);
 				}
 			}
 		}
